@@ -11,6 +11,11 @@ namespace GalmeVan
 {
     public partial class frmMain : Form
     {
+        public frmMain()
+        {
+            this.InitializeComponent();
+        }
+
         /// <summary>
         /// Layout and grid initialisation stay suspended until every control is configured.
         /// </summary>
@@ -866,6 +871,101 @@ namespace GalmeVan
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private TextBox _txtStatus;
+        private Button _cmdButton1;
+        private StatusStrip _statBar;
+        private ToolStripStatusLabel _lblStatus1;
+        private ToolStripStatusLabel _lblStatus2;
+        private ToolStripStatusLabel _lblStatus3;
+        private ToolStripStatusLabel _lblStatus4;
+        private Button _cmdButton2;
+        private Button _cmdButton3;
+        private DataGridView _grdJobs;
+        private DataGridViewTextBoxColumn _grdJobsColumn1;
+        private DataGridViewTextBoxColumn _grdJobsColumn2;
+        private DataGridViewTextBoxColumn _grdJobsColumn3;
+        private DataGridViewTextBoxColumn _grdJobsColumn4;
+        private DataGridViewTextBoxColumn _grdJobsColumn5;
+        private DataGridViewTextBoxColumn _grdJobsColumn6;
+        private DataGridViewTextBoxColumn _grdJobsColumn7;
+        private DataGridViewTextBoxColumn _grdJobsColumn8;
+        private DataGridViewTextBoxColumn _grdJobsColumn9;
+        private DataGridViewTextBoxColumn _grdJobsColumn10;
+        private DataGridViewTextBoxColumn _grdJobsColumn11;
+        private Button _cmdSendJobs;
+        private TextBox _txtDriverStatus;
+        private Button _cmdTestComms;
+        private Button _cmdACKsend;
+        private Label _Label1;
+        private Button _cmdrefreshDrivers;
+        private Button _cmdSyncVehicles;
+        private Button _btnAddJob;
+        private TabControl _tabDrivers;
+        private TabPage _tabJobs;
+        private DataGridView _dgvJobs;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn1;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn2;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn3;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn4;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn5;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn6;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn7;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn8;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn9;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn10;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn11;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn12;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn13;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn14;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn15;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn16;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn17;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn18;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn19;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn20;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn21;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn22;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn23;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn24;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn25;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn26;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn27;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn28;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn29;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn30;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn31;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn32;
+        private TabPage _tabStatus;
+        private TabPage _tabDebug;
+        private TextBox _txtMessage;
+        private Label Label5;
+        private Button _cmdTest3;
+        private TextBox _txttimenow;
+        private Label Label4;
+        private Button _cmdTest1;
+        private Button _cmdTest2;
+        private Button _btnAddExtra;
+        private Button _lbljobID;
+        private TextBox _cbojobType;
+        private Label Label6;
+        private Label Label17;
+        private PictureBox PictureBox1;
+        private TextBox _txtCount;
+        private Label Label16;
+        private TextBox _txtlongitude;
+        private Label Label15;
+        private DataGridView _dgvVehicles;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn33;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn34;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn35;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn36;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn37;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn38;
+        private DataGridViewTextBoxColumn DataGridViewTextBoxColumn39;
+        private TextBox _txtWS;
+        private Button _cmdRefresh;
+        private OpenFileDialog OpenFileDialog1;
     }
 
 }
