@@ -216,20 +216,20 @@ namespace GalmeVan
             this._grdJobs.ColumnHeadersDefaultCellStyle = grdJobsHeaderStyle;
             this._grdJobs.ColumnHeadersHeight = 60;
             this._grdJobs.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            var columnCollection = this._grdJobs.Columns;
-            var columnArray = new DataGridViewColumn[11];
-            columnArray[0] = this._grdJobsColumn1;
-            columnArray[1] = this._grdJobsColumn2;
-            columnArray[2] = this._grdJobsColumn3;
-            columnArray[3] = this._grdJobsColumn4;
-            columnArray[4] = this._grdJobsColumn5;
-            columnArray[5] = this._grdJobsColumn6;
-            columnArray[6] = this._grdJobsColumn7;
-            columnArray[7] = this._grdJobsColumn8;
-            columnArray[8] = this._grdJobsColumn9;
-            columnArray[9] = this._grdJobsColumn10;
-            columnArray[10] = this._grdJobsColumn11;
-            columnCollection.AddRange(columnArray);
+            this._grdJobs.Columns.AddRange(new DataGridViewColumn[]
+            {
+                this._grdJobsColumn1,
+                this._grdJobsColumn2,
+                this._grdJobsColumn3,
+                this._grdJobsColumn4,
+                this._grdJobsColumn5,
+                this._grdJobsColumn6,
+                this._grdJobsColumn7,
+                this._grdJobsColumn8,
+                this._grdJobsColumn9,
+                this._grdJobsColumn10,
+                this._grdJobsColumn11
+            });
             grdJobsCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             grdJobsCellStyle.BackColor = SystemColors.Window;
             grdJobsCellStyle.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -400,41 +400,41 @@ namespace GalmeVan
             this._dgvJobs.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Sunken;
             this._dgvJobs.ColumnHeadersHeight = 40;
             this._dgvJobs.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            columnCollection = this._dgvJobs.Columns;
-            columnArray = new DataGridViewColumn[32];
-            columnArray[0] = this.DataGridViewTextBoxColumn1;
-            columnArray[1] = this.DataGridViewTextBoxColumn2;
-            columnArray[2] = this.DataGridViewTextBoxColumn3;
-            columnArray[3] = this.DataGridViewTextBoxColumn4;
-            columnArray[4] = this.DataGridViewTextBoxColumn5;
-            columnArray[5] = this.DataGridViewTextBoxColumn6;
-            columnArray[6] = this.DataGridViewTextBoxColumn7;
-            columnArray[7] = this.DataGridViewTextBoxColumn8;
-            columnArray[8] = this.DataGridViewTextBoxColumn9;
-            columnArray[9] = this.DataGridViewTextBoxColumn10;
-            columnArray[10] = this.DataGridViewTextBoxColumn11;
-            columnArray[11] = this.DataGridViewTextBoxColumn12;
-            columnArray[12] = this.DataGridViewTextBoxColumn13;
-            columnArray[13] = this.DataGridViewTextBoxColumn14;
-            columnArray[14] = this.DataGridViewTextBoxColumn15;
-            columnArray[15] = this.DataGridViewTextBoxColumn16;
-            columnArray[16] = this.DataGridViewTextBoxColumn17;
-            columnArray[17] = this.DataGridViewTextBoxColumn18;
-            columnArray[18] = this.DataGridViewTextBoxColumn19;
-            columnArray[19] = this.DataGridViewTextBoxColumn20;
-            columnArray[20] = this.DataGridViewTextBoxColumn21;
-            columnArray[21] = this.DataGridViewTextBoxColumn22;
-            columnArray[22] = this.DataGridViewTextBoxColumn23;
-            columnArray[23] = this.DataGridViewTextBoxColumn24;
-            columnArray[24] = this.DataGridViewTextBoxColumn25;
-            columnArray[25] = this.DataGridViewTextBoxColumn26;
-            columnArray[26] = this.DataGridViewTextBoxColumn27;
-            columnArray[27] = this.DataGridViewTextBoxColumn28;
-            columnArray[28] = this.DataGridViewTextBoxColumn29;
-            columnArray[29] = this.DataGridViewTextBoxColumn30;
-            columnArray[30] = this.DataGridViewTextBoxColumn31;
-            columnArray[31] = this.DataGridViewTextBoxColumn32;
-            columnCollection.AddRange(columnArray);
+            this._dgvJobs.Columns.AddRange(new DataGridViewColumn[]
+            {
+                this.DataGridViewTextBoxColumn1,
+                this.DataGridViewTextBoxColumn2,
+                this.DataGridViewTextBoxColumn3,
+                this.DataGridViewTextBoxColumn4,
+                this.DataGridViewTextBoxColumn5,
+                this.DataGridViewTextBoxColumn6,
+                this.DataGridViewTextBoxColumn7,
+                this.DataGridViewTextBoxColumn8,
+                this.DataGridViewTextBoxColumn9,
+                this.DataGridViewTextBoxColumn10,
+                this.DataGridViewTextBoxColumn11,
+                this.DataGridViewTextBoxColumn12,
+                this.DataGridViewTextBoxColumn13,
+                this.DataGridViewTextBoxColumn14,
+                this.DataGridViewTextBoxColumn15,
+                this.DataGridViewTextBoxColumn16,
+                this.DataGridViewTextBoxColumn17,
+                this.DataGridViewTextBoxColumn18,
+                this.DataGridViewTextBoxColumn19,
+                this.DataGridViewTextBoxColumn20,
+                this.DataGridViewTextBoxColumn21,
+                this.DataGridViewTextBoxColumn22,
+                this.DataGridViewTextBoxColumn23,
+                this.DataGridViewTextBoxColumn24,
+                this.DataGridViewTextBoxColumn25,
+                this.DataGridViewTextBoxColumn26,
+                this.DataGridViewTextBoxColumn27,
+                this.DataGridViewTextBoxColumn28,
+                this.DataGridViewTextBoxColumn29,
+                this.DataGridViewTextBoxColumn30,
+                this.DataGridViewTextBoxColumn31,
+                this.DataGridViewTextBoxColumn32
+            });
             dgvJobsCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dgvJobsCellStyle.BackColor = SystemColors.Window;
             dgvJobsCellStyle.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -745,16 +745,16 @@ namespace GalmeVan
             this._dgvVehicles.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Sunken;
             this._dgvVehicles.ColumnHeadersHeight = 40;
             this._dgvVehicles.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            columnCollection = this._dgvVehicles.Columns;
-            columnArray = new DataGridViewColumn[7];
-            columnArray[0] = this.DataGridViewTextBoxColumn33;
-            columnArray[1] = this.DataGridViewTextBoxColumn34;
-            columnArray[2] = this.DataGridViewTextBoxColumn35;
-            columnArray[3] = this.DataGridViewTextBoxColumn36;
-            columnArray[4] = this.DataGridViewTextBoxColumn37;
-            columnArray[5] = this.DataGridViewTextBoxColumn38;
-            columnArray[6] = this.DataGridViewTextBoxColumn39;
-            columnCollection.AddRange(columnArray);
+            this._dgvVehicles.Columns.AddRange(new DataGridViewColumn[]
+            {
+                this.DataGridViewTextBoxColumn33,
+                this.DataGridViewTextBoxColumn34,
+                this.DataGridViewTextBoxColumn35,
+                this.DataGridViewTextBoxColumn36,
+                this.DataGridViewTextBoxColumn37,
+                this.DataGridViewTextBoxColumn38,
+                this.DataGridViewTextBoxColumn39
+            });
             dgvVehiclesCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dgvVehiclesCellStyle.BackColor = SystemColors.Window;
             dgvVehiclesCellStyle.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
