@@ -23,18 +23,16 @@ namespace GalmeVan
         private void InitializeComponent()
         {
             DataGridViewCellStyle grdJobsAlternatingStyle = new DataGridViewCellStyle();
-            DataGridViewCellStyle dgvVehiclesRowStyle;
             DataGridViewCellStyle grdJobsHeaderStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle grdJobsCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle grdJobsRowStyle = new DataGridViewCellStyle();
-            DataGridViewCellStyle dgvJobsAlternatingStyle, dgvJobsCellStyle, dgvJobsRowStyle, dgvVehiclesAlternatingStyle, dgvVehiclesCellStyle;
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmMain));
-            dgvJobsAlternatingStyle = new DataGridViewCellStyle();
-            dgvJobsCellStyle = new DataGridViewCellStyle();
-            dgvJobsRowStyle = new DataGridViewCellStyle();
-            dgvVehiclesAlternatingStyle = new DataGridViewCellStyle();
-            dgvVehiclesCellStyle = new DataGridViewCellStyle();
-            dgvVehiclesRowStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvJobsAlternatingStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvJobsCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvJobsRowStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvVehiclesAlternatingStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvVehiclesCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dgvVehiclesRowStyle = new DataGridViewCellStyle();
             this._txtStatus = new TextBox();
             this._cmdButton1 = new Button();
             this._statBar = new StatusStrip();
